@@ -1,11 +1,8 @@
 using System;
 
-using DataTransfer.Comum;
 using DataTransfer.Comum.Enumeradores;
 
 using Domain.Comum;
-using Domain.CoreData.DAO.Core;
-using Domain.CoreData.DAO.Financeiro;
 
 namespace Domain.Financeiro
 {

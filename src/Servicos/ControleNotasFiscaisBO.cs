@@ -1,4 +1,4 @@
-using Constants.Enums;
+using Domain.Comum;
 using Domain.Enums;
 
 namespace Domain.Servicos
